@@ -1,0 +1,7 @@
+namespace zaltanix.idlechoco
+{
+    public class ResearchStaticModel
+    {
+        public enum eResearchType { production, speed, price }
+    }
+}
