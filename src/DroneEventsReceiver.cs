@@ -2,9 +2,6 @@ using UnityEngine;
 
 namespace zaltanix.idlechoco {
 	public class DroneEventsReceiver : MonoBehaviour {
-		public DroneEventsReceiver() {
-		}
-
 		/// <summary>
 		/// Animation events call this by name, so renaming breaks them.
 		/// </summary>
